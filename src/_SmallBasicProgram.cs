@@ -67,7 +67,7 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.TextWindow.ForegroundColor = ((Microsoft.SmallBasic.Library.Primitive)"DarkBlue");
         compra = 0;
         qbananas = 0;
-        qmaça = 0;
+        qmaças = 0;
         qlaranjas = 0;
         Microsoft.SmallBasic.Library.TextWindow.Clear();
         Microsoft.SmallBasic.Library.TextWindow.ForegroundColor = ((Microsoft.SmallBasic.Library.Primitive)"White");
