@@ -22,12 +22,12 @@ namespace Microsoft.SmallBasic.Library
         {
         }
 
-        internal bool IsNumber => double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out _);
+        internal bool IsNumber => TryNumber(out _);
 
         /// <summary>
         /// The number the text holds, or 0 when it holds none.
         /// </summary>
-        private double Number => double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double number) ? number : 0;
+        private double Number => TryNumber(out double number) ? number : 0;
 
         public static implicit operator Primitive(string text) => new Primitive(text);
 
@@ -51,6 +51,8 @@ namespace Microsoft.SmallBasic.Library
         public static Primitive operator &(Primitive left, Primitive right) => FromBool((bool)left && (bool)right);
 
         public override string ToString() => text ?? "";
+
+        private bool TryNumber(out double number) => double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
 
         private static Primitive FromNumber(double number) => number.ToString(CultureInfo.InvariantCulture);
 
