@@ -15,8 +15,6 @@ internal sealed class _SmallBasicProgram
 
     private static Microsoft.SmallBasic.Library.Primitive qbananas;
 
-    private static Microsoft.SmallBasic.Library.Primitive qmaça;
-
     private static Microsoft.SmallBasic.Library.Primitive qlaranjas;
 
     private static Microsoft.SmallBasic.Library.Primitive qmaças;
